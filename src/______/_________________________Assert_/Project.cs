@@ -121,7 +121,7 @@ namespace tubeSelector
             //Обновление полей на форме.
             txtFileName.Text = Path.GetFileName(inputFileName);
           
-            StreamReader sr = new StreamReader(inputFileName, Encoding.GetEncoding(0));
+            StreamReader sr = new StreamReader(inputFileName, Encoding.GetEncoding(1251));
             try
             {
                 outputFilePattern = new List<string>();
@@ -322,7 +322,7 @@ namespace tubeSelector
         private void saveAs(string fileName)
         {
             string prevFile = Path.ChangeExtension(fileName, "nmi");
-            StreamWriter sw = new StreamWriter(fileName, false, Encoding.GetEncoding(0));
+            StreamWriter sw = new StreamWriter(fileName, false, Encoding.GetEncoding(1251));
             int start = 4 + 3 + tubesCount * 2 + nodesCount * 2;
             for (int i = 0; i < start; ++i)
             {
