@@ -302,8 +302,9 @@ namespace tubeSelector
         {
             if (tubes.SelectedRows.Count > 0)
             {
-                txtChangeSquare.Text = tubes.SelectedRows[0].Cells[0].Value.ToString();
-                rodsSummary.Rows[tubes.SelectedRows[0].Index].Selected = true;
+                txtChangeSquare.Text = (tubes.SelectedRows[0].Index + 1).ToString();
+                if (rodsSummary.Rows.Count > tubes.SelectedRows[0].Index)
+                    rodsSummary.Rows[tubes.SelectedRows[0].Index].Selected = true;
             }
         }
         /// <summary>
