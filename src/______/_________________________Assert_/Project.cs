@@ -441,6 +441,7 @@ namespace tubeSelector
             rodsSummary.Rows.Clear();
             tubes.Rows.Clear();
             txtChangeSquare.Text = txtFileName.Text = "";
+            tubesCount = 0;
         }
         /// <summary>
         /// Кнопка для очистки рабочей области и закрытия всех файлов.
@@ -462,6 +463,7 @@ namespace tubeSelector
             rodsSummary.Rows.Clear();
             tubes.Rows.Clear();
             txtChangeSquare.Text = txtFileName.Text = txtLambda.Text = txtSortFileName.Text = txtStandart.Text = "";
+            tubesCount = 0;
         }
         /// <summary>
         /// Метод, который происходит после изменения выбора ячеек таблицы характеристик стержней.
