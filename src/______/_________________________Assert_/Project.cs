@@ -595,7 +595,7 @@ namespace tubeSelector
             this.закрытьToolStripMenuItem.Name = "закрытьToolStripMenuItem";
             this.закрытьToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
             this.закрытьToolStripMenuItem.Text = "Закрыть";
-            this.закрытьToolStripMenuItem.Click += new System.EventHandler(this.btnClear_Click);
+            this.закрытьToolStripMenuItem.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // справкаToolStripMenuItem
             // 
