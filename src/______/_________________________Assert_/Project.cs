@@ -466,6 +466,28 @@ namespace tubeSelector
             tubesCount = 0;
         }
         /// <summary>
+        /// Кнопка справки: краткое описание работы с программой.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("1. Откройте файл Ferma (.frm); рядом с ним должен лежать файл .nmi с тем же именем.\n" +
+                "2. Выберите файл сортамента (.txt): для каждого стержня подбирается труба наименьшей площади, " +
+                "у которой площадь и момент инерции не меньше требуемых; \"######\" - подходящей трубы нет.\n" +
+                "3. Введите № стержня и нажмите \"+\" или \"-\", чтобы взять соседнюю трубу большей или меньшей площади.\n" +
+                "4. \"Сохранить\" записывает выбранные площади в файл .frm.", "Описание программы");
+        }
+        /// <summary>
+        /// Пункт меню "О программе".
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void оПрограммеToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Application.ProductName + ", версия " + Application.ProductVersion, "О программе");
+        }
+        /// <summary>
         /// Метод, который происходит после изменения выбора ячеек таблицы характеристик стержней.
         /// </summary>
         /// <param name="sender"></param>
@@ -611,12 +633,14 @@ namespace tubeSelector
             this.описаниеПрограммыToolStripMenuItem.Name = "описаниеПрограммыToolStripMenuItem";
             this.описаниеПрограммыToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
             this.описаниеПрограммыToolStripMenuItem.Text = "Описание программы";
+            this.описаниеПрограммыToolStripMenuItem.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // оПрограммеToolStripMenuItem
             // 
             this.оПрограммеToolStripMenuItem.Name = "оПрограммеToolStripMenuItem";
             this.оПрограммеToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
             this.оПрограммеToolStripMenuItem.Text = "О программе";
+            this.оПрограммеToolStripMenuItem.Click += new System.EventHandler(this.оПрограммеToolStripMenuItem_Click);
             // 
             // pnlToolbar
             // 
@@ -655,6 +679,7 @@ namespace tubeSelector
             this.btnHelp.Size = new System.Drawing.Size(24, 24);
             this.btnHelp.TabIndex = 9;
             this.btnHelp.UseVisualStyleBackColor = false;
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // btnSortament
             // 
