@@ -273,7 +273,7 @@ namespace tubeSelector.Tests
             Assert.Contains(".frm", description);
             Assert.Equal(new[] { description }, Answering(Menu("описаниеПрограммыToolStripMenuItem")));
             string about = Assert.Single(Answering(Menu("оПрограммеToolStripMenuItem")));
-            Assert.StartsWith("tubeSelector, версия 1.0.0", about);
+            Assert.Equal("Tube Selector, версия 1.0.0", about);
         }
     }
 }
