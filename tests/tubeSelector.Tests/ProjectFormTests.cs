@@ -71,7 +71,7 @@ namespace tubeSelector.Tests
 
         /// <summary>
         /// Выполняет нажатие, отвечая на открытые им диалоги: файловому — очередное имя файла из папки теста,
-        /// окно сообщения закрывается. Возвращает тексты закрытых сообщений.
+        /// окно сообщения закрывается. Возвращает тексты закрытых окон.
         /// </summary>
         private List<string> Answering(Action click, params string[] files)
         {
@@ -83,9 +83,11 @@ namespace tubeSelector.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != form);
                 if (dialog == null)
                     return;
-                if (dialog.GetType().Name.EndsWith("MessageBoxForm"))
+                //Текст окна сообщения Mono хранит в поле msgbox_text; лишний файловый диалог закрывается и попадает в список.
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null || names.Count == 0)
                 {
-                    messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+                    messages.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
                     dialog.Close();
                     return;
                 }
