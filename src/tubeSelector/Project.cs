@@ -62,7 +62,7 @@ namespace tubeSelector
         /// <summary>
         /// Инициализация компонентов формы.
         /// </summary>
-        public ProjectForm(string param = null)
+        public ProjectForm(string fileName = null)
         {
             InitializeComponent();
 
@@ -88,8 +88,8 @@ namespace tubeSelector
 
             this.Select();
 
-            if (param != null)
-                openFrmFileByName(param);
+            if (fileName != null)
+                openFrmFileByName(fileName);
         }
         #region MyMethods
 
@@ -446,9 +446,9 @@ namespace tubeSelector
         /// <summary>
         /// Кнопка для очистки рабочей области и закрытия всех файлов.
         /// </summary>
-        /// <param name="sener"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnClear_Click(object sener, EventArgs e)
+        private void btnClear_Click(object sender, EventArgs e)
         {
             DisableSaving();
             btnSave.Enabled = false;
