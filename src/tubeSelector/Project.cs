@@ -163,17 +163,17 @@ namespace tubeSelector
                 rodInertValues = new List<double>();
                 for (int i = 0; i < tubesCount; ++i)
                 {
-                    double min = -1;
+                    double max = -1;
                     for (int j = 0; j < 3; ++j)
                     {
                         curLine = sr.ReadLine().Replace('.', ',');
                         double Ymaj = Convert.ToDouble(curLine);
-                        if (Ymaj > min)
+                        if (Ymaj > max)
                         {
-                            min = Ymaj;
+                            max = Ymaj;
                         }
                     }
-                    rodInertValues.Add(min);
+                    rodInertValues.Add(max);
                 }
                 sr.Close();
 
