@@ -111,11 +111,11 @@ namespace tubeSelector
         private void openFrmFileByName(string fileName)
         {
             inputFileName = fileName;
-            string prevFile = Path.ChangeExtension(inputFileName, ".nmi");
-            bool fileExists = File.Exists(prevFile);
+            string nmiFileName = Path.ChangeExtension(inputFileName, ".nmi");
+            bool fileExists = File.Exists(nmiFileName);
             if (fileExists == false)
             {
-                MessageBox.Show("Не найден файл " + prevFile + "!");
+                MessageBox.Show("Не найден файл " + nmiFileName + "!");
                 return;
             }
             //Обновление полей на форме.
@@ -154,7 +154,7 @@ namespace tubeSelector
                 sr.Close();
 
                 //Открытие .nmi для определения значения гибкости и моментов инерции.
-                sr = new StreamReader(prevFile);
+                sr = new StreamReader(nmiFileName);
                 sr.ReadLine();
                 curLine = sr.ReadLine();
                 lambda = Convert.ToInt32(curLine);
@@ -322,7 +322,7 @@ namespace tubeSelector
         /// <param name="fileName">Название файла.</param>
         private void saveAs(string fileName)
         {
-            string prevFile = Path.ChangeExtension(fileName, "nmi");
+            string nmiFileName = Path.ChangeExtension(fileName, "nmi");
             StreamWriter sw = new StreamWriter(fileName, false, Encoding.GetEncoding(1251));
             int start = 4 + 3 + tubesCount * 2 + nodesCount * 2;
             for (int i = 0; i < start; ++i)
@@ -339,10 +339,10 @@ namespace tubeSelector
             }
             sw.Close();
 
-            string newPrevFile = Path.ChangeExtension(inputFileName, "nmi");
-            if (newPrevFile != prevFile)
+            string inputNmiFileName = Path.ChangeExtension(inputFileName, "nmi");
+            if (inputNmiFileName != nmiFileName)
             {
-                File.Copy(Path.ChangeExtension(inputFileName, "nmi"), prevFile, true);
+                File.Copy(inputNmiFileName, nmiFileName, true);
             }
             openFrmFileByName(fileName);
 
