@@ -112,8 +112,7 @@ namespace tubeSelector
         {
             inputFileName = fileName;
             string nmiFileName = Path.ChangeExtension(inputFileName, ".nmi");
-            bool fileExists = File.Exists(nmiFileName);
-            if (fileExists == false)
+            if (!File.Exists(nmiFileName))
             {
                 MessageBox.Show("Не найден файл " + nmiFileName + "!");
                 return;
